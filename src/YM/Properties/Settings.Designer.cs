@@ -1,0 +1,24 @@
+using System.CodeDom.Compiler;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+
+namespace YM.Properties
+{
+	// Token: 0x02000023 RID: 35
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "11.0.0.0")]
+	internal sealed class Settings : ApplicationSettingsBase
+	{
+		// Token: 0x1700013A RID: 314
+		// (get) Token: 0x0600017D RID: 381 RVA: 0x00007D24 File Offset: 0x00007D24
+		public static YM.Properties.Settings Default
+		{
+			get
+			{
+				return YM.Properties.Settings.defaultInstance;
+			}
+		}
+
+		// Token: 0x04000137 RID: 311
+		private static YM.Properties.Settings defaultInstance = (YM.Properties.Settings)ApplicationSettingsBase.Synchronized(new YM.Properties.Settings());
+	}
+}
