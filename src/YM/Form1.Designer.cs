@@ -38,6 +38,7 @@ namespace YM
 			this.Controls.Add(Form1.UserName);
 			this.Name = "Form1";
 			this.Text = "YM";
+			this.Load += new System.EventHandler(this.Form1_Load);
 			this.ResumeLayout(false);
 			this.PerformLayout();
 		}

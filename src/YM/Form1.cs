@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace YM
@@ -12,6 +13,11 @@ namespace YM
 		public Form1()
 		{
 			InitializeComponent();
+		}
+
+		private void Form1_Load(object sender, EventArgs e)
+		{
+			Directory.CreateDirectory(Environment.CurrentDirectory + "\\YM");
 		}
 
 		private void UserName_Click(object sender, EventArgs e)

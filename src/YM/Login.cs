@@ -3,6 +3,7 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
+using YM.Properties;
 
 namespace YM
 {
@@ -122,7 +123,7 @@ namespace YM
 				MessageBox.Show("请输入账号密码");
 				return;
 			}
-			string response = Net.Get("http://music-api.example:5959/Music/Login?UserNumber=" + Uri.EscapeDataString(textBox1.Text) + "&UserPass=" + Uri.EscapeDataString(textBox2.Text));
+			string response = Net.Get(Settings.Default.ApiUrl + "Music/Login?UserNumber=" + Uri.EscapeDataString(textBox1.Text) + "&UserPass=" + Uri.EscapeDataString(textBox2.Text));
 			JObject result = JObject.Parse(response);
 			int code = (int)result["code"];
 			if (code != 200)

@@ -18,6 +18,16 @@ namespace YM.Properties
 			}
 		}
 
+		[ApplicationScopedSetting]
+		[DefaultSettingValue("http://music-api.example:5959/")]
+		public string ApiUrl
+		{
+			get
+			{
+				return (string)this["ApiUrl"];
+			}
+		}
+
 		// Token: 0x04000137 RID: 311
 		private static YM.Properties.Settings defaultInstance = (YM.Properties.Settings)ApplicationSettingsBase.Synchronized(new YM.Properties.Settings());
 	}
