@@ -2,10 +2,9 @@
 # GET /Music/Login?UserNumber=...&UserPass=... answers {"code": 200, "data": {"UserName": ...}} for a
 # number and password that stand together in users.txt beside this file (number, password, name,
 # separated by tabs), and {"code": 401, "data": null} for anything else.
-# Usage: python3 stubs/music_api.py [port]   (listens on 127.0.0.1, port 5959 by default)
+# Usage: python3 stubs/music_api.py   (listens on 127.0.0.1:5959)
 import json
 import os
-import sys
 from http.server import BaseHTTPRequestHandler, HTTPServer
 from urllib.parse import parse_qs, urlsplit
 
@@ -32,9 +31,6 @@ class Handler(BaseHTTPRequestHandler):
         self.end_headers()
         self.wfile.write(body)
 
-    # Net.Get sends the method as "get".
-    do_get = do_GET
-
 
 if __name__ == "__main__":
-    HTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 5959), Handler).serve_forever()
+    HTTPServer(("127.0.0.1", 5959), Handler).serve_forever()

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
+using YM.Properties;
 
 namespace YM
 {
@@ -18,6 +20,18 @@ namespace YM
 		private void Form1_Load(object sender, EventArgs e)
 		{
 			Directory.CreateDirectory(Environment.CurrentDirectory + "\\YM");
+			string userNumberPath = Environment.CurrentDirectory + "\\YM\\UserNumber";
+			string userPassPath = Environment.CurrentDirectory + "\\YM\\UserPass";
+			if (File.Exists(userNumberPath) && File.Exists(userPassPath))
+			{
+				UserNumber = File.ReadAllText(userNumberPath);
+				UserPass = File.ReadAllText(userPassPath);
+				JObject result = JObject.Parse(Net.Get(Settings.Default.ApiUrl + "Music/Login?UserNumber=" + Uri.EscapeDataString(UserNumber) + "&UserPass=" + Uri.EscapeDataString(UserPass)));
+				if ((int)result["code"] == 200)
+				{
+					UserName.Text = result["data"]["UserName"].ToString();
+				}
+			}
 		}
 
 		private void UserName_Click(object sender, EventArgs e)
