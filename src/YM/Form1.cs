@@ -1,6 +1,10 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using YM.Properties;
 
@@ -25,11 +29,17 @@ namespace YM
 			if (File.Exists(userNumberPath) && File.Exists(userPassPath))
 			{
 				UserNumber = File.ReadAllText(userNumberPath);
-				UserPass = File.ReadAllText(userPassPath);
-				JObject result = JObject.Parse(Net.Get(Settings.Default.ApiUrl + "Music/Login?UserNumber=" + Uri.EscapeDataString(UserNumber) + "&UserPass=" + Uri.EscapeDataString(UserPass)));
-				if ((int)result["code"] == 200)
+				try
 				{
-					UserName.Text = result["data"]["UserName"].ToString();
+					UserPass = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(File.ReadAllText(userPassPath)), null, DataProtectionScope.CurrentUser));
+					JObject result = JObject.Parse(Net.Get(Settings.Default.ApiUrl + "Music/Login?UserNumber=" + Uri.EscapeDataString(UserNumber) + "&UserPass=" + Uri.EscapeDataString(UserPass)));
+					if ((int)result["code"] == 200)
+					{
+						UserName.Text = result["data"]["UserName"].ToString();
+					}
+				}
+				catch (Exception ex) when (ex is WebException || ex is JsonException || ex is FormatException || ex is CryptographicException)
+				{
 				}
 			}
 		}

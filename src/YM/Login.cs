@@ -1,7 +1,11 @@
 using System;
 using System.Drawing;
 using System.IO;
+using System.Net;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using YM.Properties;
 
@@ -123,8 +127,17 @@ namespace YM
 				MessageBox.Show("请输入账号密码");
 				return;
 			}
-			string response = Net.Get(Settings.Default.ApiUrl + "Music/Login?UserNumber=" + Uri.EscapeDataString(textBox1.Text) + "&UserPass=" + Uri.EscapeDataString(textBox2.Text));
-			JObject result = JObject.Parse(response);
+			JObject result;
+			try
+			{
+				string response = Net.Get(Settings.Default.ApiUrl + "Music/Login?UserNumber=" + Uri.EscapeDataString(textBox1.Text) + "&UserPass=" + Uri.EscapeDataString(textBox2.Text));
+				result = JObject.Parse(response);
+			}
+			catch (Exception ex) when (ex is WebException || ex is JsonException)
+			{
+				MessageBox.Show("登录失败");
+				return;
+			}
 			int code = (int)result["code"];
 			if (code != 200)
 			{
@@ -142,7 +155,7 @@ namespace YM
 			userNumberWriter.Close();
 			string userPassPath = Environment.CurrentDirectory + "\\YM\\UserPass";
 			StreamWriter userPassWriter = new StreamWriter(userPassPath);
-			string userPass = textBox2.Text;
+			string userPass = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(textBox2.Text), null, DataProtectionScope.CurrentUser));
 			userPassWriter.Write(userPass);
 			userPassWriter.Close();
 			Close();

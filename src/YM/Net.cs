@@ -16,7 +16,7 @@ namespace YM
 			Stream responseStream = httpWebResponse.GetResponseStream();
 			StreamReader streamReader = new StreamReader(responseStream, Encoding.UTF8);
 			StringBuilder stringBuilder = new StringBuilder();
-			while (streamReader.Peek() != -1)
+			while (!streamReader.EndOfStream)
 			{
 				stringBuilder.Append(streamReader.ReadLine());
 			}

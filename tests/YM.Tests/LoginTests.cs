@@ -1,5 +1,8 @@
+using System;
 using System.Drawing;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using Xunit;
 
@@ -26,7 +29,7 @@ namespace YM.Tests
 			Assert.Equal("10001", Form1.UserNumber);
 			Assert.Equal("123456", Form1.UserPass);
 			Assert.Equal("10001", File.ReadAllText(UserNumberPath));
-			Assert.Equal("123456", File.ReadAllText(UserPassPath));
+			Assert.Equal("123456", Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(File.ReadAllText(UserPassPath)), null, DataProtectionScope.CurrentUser)));
 			Assert.True(login.IsDisposed);
 		}
 
@@ -39,6 +42,16 @@ namespace YM.Tests
 			Assert.Null(Form1.UserNumber);
 			Assert.Null(Form1.UserPass);
 			Assert.False(File.Exists(UserNumberPath));
+			Assert.False(File.Exists(UserPassPath));
+			Assert.False(login.IsDisposed);
+		}
+
+		[Fact]
+		public void UnreachableApiSaysLoginFailedAndChangesNothing()
+		{
+			Login login = Fill("10001", "123456");
+			MusicApi.Unreachable(() => Assert.Equal("登录失败", MessageOf(() => Get<Button>(login, "button1").PerformClick())));
+			Assert.Equal("登录", Form1.UserName.Text);
 			Assert.False(File.Exists(UserPassPath));
 			Assert.False(login.IsDisposed);
 		}

@@ -11,11 +11,12 @@ namespace YM.Tests
 	// Runs stubs/music_api.py on 127.0.0.1:5959 and points the ApiUrl setting at it.
 	public sealed class MusicApi : IDisposable
 	{
+		private static readonly ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(Login).Assembly.GetType("YM.Properties.Settings").GetProperty("Default").GetValue(null);
+
 		private readonly Process process;
 
 		public MusicApi()
 		{
-			ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(Login).Assembly.GetType("YM.Properties.Settings").GetProperty("Default").GetValue(null);
 			settings["ApiUrl"] = "http://127.0.0.1:5959/";
 			string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "stubs", "music_api.py");
 			process = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\"") { UseShellExecute = false });
@@ -38,6 +39,20 @@ namespace YM.Tests
 		public void Dispose()
 		{
 			process.Kill();
+		}
+
+		// Runs the action with ApiUrl pointing at a port where nothing listens.
+		public static void Unreachable(Action action)
+		{
+			settings["ApiUrl"] = "http://127.0.0.1:1/";
+			try
+			{
+				action();
+			}
+			finally
+			{
+				settings["ApiUrl"] = "http://127.0.0.1:5959/";
+			}
 		}
 	}
 
