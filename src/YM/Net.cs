@@ -8,10 +8,10 @@ namespace YM
 	internal class Net
 	{
 		// Token: 0x0600006D RID: 109 RVA: 0x00006E9C File Offset: 0x00006E9C
-		public static string Get(string s)
+		public static string Get(string url)
 		{
-			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(s);
-			httpWebRequest.Method = "get";
+			HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(url);
+			httpWebRequest.Method = "GET";
 			HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse();
 			Stream responseStream = httpWebResponse.GetResponseStream();
 			StreamReader streamReader = new StreamReader(responseStream, Encoding.UTF8);
