@@ -150,13 +150,11 @@ namespace YM
 			Form1.UserPass = textBox2.Text;
 			string userNumberPath = Environment.CurrentDirectory + "\\YM\\UserNumber";
 			StreamWriter userNumberWriter = new StreamWriter(userNumberPath);
-			string userNumber = textBox1.Text;
-			userNumberWriter.Write(userNumber);
+			userNumberWriter.Write(textBox1.Text);
 			userNumberWriter.Close();
 			string userPassPath = Environment.CurrentDirectory + "\\YM\\UserPass";
 			StreamWriter userPassWriter = new StreamWriter(userPassPath);
-			string userPass = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(textBox2.Text), null, DataProtectionScope.CurrentUser));
-			userPassWriter.Write(userPass);
+			userPassWriter.Write(Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(textBox2.Text), null, DataProtectionScope.CurrentUser)));
 			userPassWriter.Close();
 			Close();
 		}
