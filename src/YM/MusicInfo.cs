@@ -1,6 +1,3 @@
-using System;
-using System.Runtime.CompilerServices;
-
 namespace YM
 {
 	// Token: 0x02000008 RID: 8

@@ -24,11 +24,9 @@ namespace YM.Properties
 		{
 			get
 			{
-				bool flag = object.ReferenceEquals(Resources.resourceMan, null);
-				if (flag)
+				if (object.ReferenceEquals(Resources.resourceMan, null))
 				{
-					ResourceManager resourceManager = new ResourceManager("YM.Properties.Resources", typeof(Resources).Assembly);
-					Resources.resourceMan = resourceManager;
+					Resources.resourceMan = new ResourceManager("YM.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return Resources.resourceMan;
 			}

@@ -1,6 +1,5 @@
 using System.CodeDom.Compiler;
 using System.Configuration;
-using System.Runtime.CompilerServices;
 
 namespace YM.Properties
 {
@@ -10,11 +9,11 @@ namespace YM.Properties
 	{
 		// Token: 0x1700013A RID: 314
 		// (get) Token: 0x0600017D RID: 381 RVA: 0x00007D24 File Offset: 0x00007D24
-		public static YM.Properties.Settings Default
+		public static Settings Default
 		{
 			get
 			{
-				return YM.Properties.Settings.defaultInstance;
+				return Settings.defaultInstance;
 			}
 		}
 
@@ -29,6 +28,6 @@ namespace YM.Properties
 		}
 
 		// Token: 0x04000137 RID: 311
-		private static YM.Properties.Settings defaultInstance = (YM.Properties.Settings)ApplicationSettingsBase.Synchronized(new YM.Properties.Settings());
+		private static Settings defaultInstance = (Settings)ApplicationSettingsBase.Synchronized(new Settings());
 	}
 }
